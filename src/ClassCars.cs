@@ -1,0 +1,26 @@
+using UnityEngine;
+
+/** to use this class you must first make an object with this class as a component*/
+
+public class ClassCars : MonoBehaviour{
+	
+	//private vars
+	private string CarName;
+	/// <summary>
+	/// The flag and the scene object are stored but never read here; only the name has a getter.
+	/// </summary>
+	private bool CarBool;
+	private GameObject Car;
+	//consructor
+	public ClassCars(string carName, bool carBool, GameObject car){
+			CarName = carName;
+			CarBool = carBool;
+			Car = car;
+	}
+	
+	//return car name
+	public string getCarName(){
+		return CarName;
+	}
+	
+}
