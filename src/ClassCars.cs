@@ -1,8 +1,8 @@
 using UnityEngine;
 
-/** to use this class you must first make an object with this class as a component*/
+/** to use this class you must first make an object of it with new*/
 
-public class ClassCars : MonoBehaviour{
+public class ClassCars{
 	
 	//private vars
 	private string CarName;
