@@ -10,7 +10,6 @@ public class loadlevel : MonoBehaviour
 	IEnumerator Start()
 	{
 		// Level 2 loads by build index, so the scene order in build settings matters.
-		AsyncOperation async = Application.LoadLevelAsync(2);
-		yield return async;
+		yield return Application.LoadLevelAsync(2);
 	}
 }
